@@ -1,0 +1,9 @@
+#:project src
+using SydeRa;
+using UnityEngine;
+
+// The engine's part: a collider on a moved, scaled object, drawn as OnDrawGizmos would.
+BoxCollider box = new() { center = new(0, 1, 0), size = new(1, 1, 1) };
+box.transform.position = new(5, 0, 0);
+box.transform.lossyScale = new(2, 2, 2);
+DebugDisplay.DrawBoxCollider(new Color(0, 1, 0, 1), box);
