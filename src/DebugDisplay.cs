@@ -8,7 +8,7 @@ namespace SydeRa
     public static class DebugDisplay
     {
         /// <summary>
-        /// Hook for rendering 2d text in world space; currently draws nothing.
+        /// Draws 2d text at a world position in the scene view, placed by its anchor.
         /// </summary>
         /// <param name="text">The text to display.</param>
         /// <param name="worldPosition">The position in the context of the world.</param>
@@ -17,6 +17,16 @@ namespace SydeRa
         /// <param name="textSize">The font size graphics icon gets passed to SceneView.</param>
         public static void DrawText(string text, Vector3 worldPosition, Color textColor, Vector2 anchor, float textSize = 15.0f)
         {
+#if UNITY_EDITOR
+            GUIStyle style = new GUIStyle();
+            style.fontSize = (int)textSize;
+            style.normal.textColor = textColor;
+            Vector2 size = style.CalcSize(new GUIContent(text));
+
+            // Shift the text so that the anchor point of its bounds lies on the position.
+            style.contentOffset = new Vector2(-anchor.x * size.x, -anchor.y * size.y);
+            UnityEditor.Handles.Label(worldPosition, text, style);
+#endif
         }
 
         /// <summary>

@@ -1,13 +1,12 @@
-// A plain stand-in for the Unity engine, with only the members that src/ calls. Gizmos print a
-// line in place of drawing, and Transform.TransformPoint leaves rotation out.
+// A plain stand-in for the Unity engine and editor, only what src/ calls: each draw prints a line,
+// and TransformPoint leaves rotation out.
+using UnityEngine;
+
 namespace UnityEngine
 {
     public record struct Vector2(float x, float y);
 
-    public record struct Vector3(float x, float y, float z)
-    {
-        public static Vector3 zero => default;
-    }
+    public record struct Vector3(float x, float y, float z) { public static Vector3 zero => default; }
 
     public record struct Quaternion(float x, float y, float z, float w);
 
@@ -22,9 +21,8 @@ namespace UnityEngine
 
     public class Transform
     {
-        public Vector3 position;
+        public Vector3 position, lossyScale;
         public Quaternion rotation = new(0, 0, 0, 1);
-        public Vector3 lossyScale = new(1, 1, 1);
 
         public Vector3 TransformPoint(Vector3 point) =>
             new(position.x + point.x * lossyScale.x, position.y + point.y * lossyScale.y, position.z + point.z * lossyScale.z);
@@ -33,8 +31,7 @@ namespace UnityEngine
     public class BoxCollider
     {
         public Transform transform = new();
-        public Vector3 center;
-        public Vector3 size;
+        public Vector3 center, size;
     }
 
     public static class Gizmos
@@ -46,7 +43,29 @@ namespace UnityEngine
 
         public static void DrawCube(Vector3 center, Vector3 size) => Draw("solid", center, size);
 
-        private static void Draw(string cube, Vector3 center, Vector3 size) =>
+        static void Draw(string cube, Vector3 center, Vector3 size) =>
             System.Console.WriteLine($"{cube} cube at {center} size {size} color {color} matrix {matrix}");
+    }
+
+    public record GUIContent(string text);
+
+    public class GUIStyleState { public Color textColor; }
+
+    public class GUIStyle
+    {
+        public int fontSize;
+        public GUIStyleState normal = new();
+        public Vector2 contentOffset;
+
+        public Vector2 CalcSize(GUIContent content) => new(content.text.Length * fontSize / 2f, fontSize);
+    }
+}
+
+namespace UnityEditor
+{
+    public static class Handles
+    {
+        public static void Label(Vector3 position, string text, GUIStyle style) =>
+            System.Console.WriteLine($"label {text} at {position} font {style.fontSize} color {style.normal.textColor} offset {style.contentOffset}");
     }
 }
